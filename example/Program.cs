@@ -9,7 +9,7 @@ using zalsaRel.SignInApp.WebApi.Dto.Constants;
 using zalsaRel.SignInApp.WebApi.Dto.Helpers;
 
 // 1. Skip screens of a visitor type turned into app flow states.
-var skips = new[] { SkipScreens.VisitorInfo, SkipScreens.Picture };
+var skips = new[] { SkipScreens.VisitorInfo, SkipScreens.Picture, SkipScreens.BadgePrinting };
 Console.WriteLine("Skip: " + string.Join(", ", skips.Select(SkipScreensHelper.ToModelState)));
 
 // 2. and 3. A full name split into its parts and joined again.

@@ -20,7 +20,7 @@ namespace zalsaRel.SignInApp.WebApi.Dto.Helpers
                 MeetingDetails => ModelStates.MeetingDetails,
                 Picture => ModelStates.PictureTaking,
                 VaccinationCheck => ModelStates.VaccinationCheck,
-                BadgePrinting => ModelStates.VaccinationCheck,
+                BadgePrinting => ModelStates.BadgePrinting,
                 _ => throw new ArgumentOutOfRangeException(nameof(screen), screen, null),
             };
         }

@@ -24,6 +24,7 @@ namespace zalsaRel.SignInApp.WebApi.Dto.Tests
             Assert.Equal(ModelStates.MeetingDetails, SkipScreensHelper.ToModelState(SkipScreens.MeetingDetails));
             Assert.Equal(ModelStates.PictureTaking, SkipScreensHelper.ToModelState("PictureTaking"));
             Assert.Equal(ModelStates.VaccinationCheck, SkipScreensHelper.ToModelState(SkipScreens.VaccinationCheck));
+            Assert.Equal(ModelStates.BadgePrinting, SkipScreensHelper.ToModelState("BadgePrinting"));
 
             Assert.Throws<ArgumentOutOfRangeException>(() => SkipScreensHelper.ToModelState("VisitorInfo"));
             Assert.Throws<ArgumentOutOfRangeException>(() => SkipScreensHelper.ToModelState("visitorprofile"));

@@ -34,5 +34,10 @@ namespace zalsaRel.Core.AppFlow.Model
         /// The vaccination check screen.
         /// </summary>
         VaccinationCheck,
+
+        /// <summary>
+        /// The badge printing screen.
+        /// </summary>
+        BadgePrinting,
     }
 }
